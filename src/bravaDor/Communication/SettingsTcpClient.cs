@@ -35,8 +35,8 @@ namespace bravaDor.Communication
 
         public bool IsTransmissionEnd = false;
         /// <summary>
-        /// Decremented for every frame parsed, accepted or not. IsTransmissionEnd is set once it
-        /// reaches zero or below.
+        /// Replies still expected; the GetDataAnalysis handler counts each accepted frame down and
+        /// sets IsTransmissionEnd at zero.
         /// </summary>
         public int TransmissionCount = 0;
         public List<byte> accpData = new List<byte>();
@@ -96,15 +96,15 @@ namespace bravaDor.Communication
 
                 client.EndConnect(ar);
                 IsConnection = true;
-                // Signalled before stream is assigned, so WriteCommand can still return false just
-                // after StartConnect returns true.
-                MRE.Set();
 
                 //获取网络流
                 stream = client.GetStream();
                 read = new byte[client.ReceiveBufferSize];
                 write = new byte[client.SendBufferSize];
                 isExit = false;
+                // Signalled once stream is assigned, so WriteCommand works as soon as StartConnect
+                // returns true.
+                MRE.Set();
 
                 //开始下一步接收
                 stream.BeginRead(read, 0, read.Length, new AsyncCallback(ReadCallback), client);
@@ -161,12 +161,6 @@ namespace bravaDor.Communication
                                     // Only the marker byte is skipped, so a 0x23 inside a rejected
                                     // frame can still start the next one.
                                     currPos = currPos + 1;
-                                }
-
-                                TransmissionCount--;
-                                if (TransmissionCount <= 0)
-                                {
-                                    IsTransmissionEnd = true;
                                 }
                             }
                             else
