@@ -853,7 +853,7 @@ namespace ParamSets
                        + (int)LogAndView.DataLogSettings.EthernetType + "\t" + LogAndView.DataLogSettings.ExtraPort + "\t"
                        + LogAndView.DataLogSettings.LocalIPAddress);
                    sw.WriteLine(LogAndView.PositionPlotSettings.CurrentPositionCenter.ToString() + "\t" + LogAndView.PositionPlotSettings.ShowNumber.ToString() + "\t"
-                       + LogAndView.PositionPlotSettings.ShowEntirePlot.ToString() + "\t" + 2);
+                       + LogAndView.PositionPlotSettings.ShowEntirePlot.ToString() + "\t" + LogAndView.PositionPlotSettings.Range);
 
                    #region ppsout
                    ParaPPS ParaPPS = SettingsData.PPSSettings;
