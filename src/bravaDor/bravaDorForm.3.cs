@@ -5,9 +5,6 @@ using System.Threading;
 using bravaDor.Inner_Window.View;
 using bravaDor.Communication;
 using ParamSets;
-using bravaDor.SendData;
-using bravaDor.RecvData;
-using bravaDor.Language;
 
 namespace bravaDor
 {
@@ -16,61 +13,8 @@ namespace bravaDor
     /// </summary>
     public partial class bravaDorForm : TitleForm
     {
-        #region 成员变量
-        /// <summary>
-        /// 系统设置数据
-        /// </summary>
-        AllSettings settingsData = new AllSettings();
-
-        
-
-        /// <summary>
-        /// Socket客户端
-        /// </summary>
-        SocketClient client = null;
-        /// <summary>
-        /// 系统状态
-        /// </summary>
-        ToolStripStatusLabel tssrSystemStatus;
-
-        /// <summary>
-        /// 获取设置数据定时器
-        /// </summary>
-        System.Windows.Forms.Timer tmrGetSettings;
-        ToolStripComboBox tsCbxIPAddress;
-        ToolStripButton tsCbxConnect;
-        ToolStripButton tsCbxDisconnect;
-        #endregion
-
-        #region 局部变量
-        /// <summary>
-        /// 是否已经获取到数据
-        /// </summary>
-        bool IsGetSettingsFlag = false;
-
-
-        UDPReceive udpReceive;
-        #endregion
-
-        #region 内部字符串
-        string strSystemStatus;
-        string strConnected;
-        string strConnecting;
-        string strMonitor;
-        string strWaiting;
-        string strConnectTip;
-        string strTipMsg;
-        #endregion
-
         #region 设置初始系统状态
 
-        bool IsEnd = false;
-        int CurrState = 0;
-        bool CurrFlag = false;
-        int state4Count = 0;
-        int CurrNetState = 0;
-        bool isTestFlag = false;
-        bool IsStaOrNav = true;
 
         /// <summary>
         /// 连接状态显示

@@ -6,27 +6,14 @@ using Microsoft.Win32;
 using bravaDor.Inner_Window.Settings;
 using System.Threading;
 using bravaDor.Inner_Window.View;
-using bravaDor.Settings;
-using bravaDor.Client;
-using static bravaDor.Inner_Window.Settings.FirmwareUpgrade;
 using System.IO;
-using bravaDor.Settings.SatelliteSettings;
 using System.Linq;
-using bravaDor.Settings.AccessorySetting;
-using bravaDor.Settings.SystemSettings;
-using bravaDor.Settings.VoiceSetting;
-using bravaDor.Settings.ObstacleSetting;
-using bravaDor.Settings.ProfilSetting;
-using bravaDor.Settings.DuctLineSetting;
-using bravaDor.Settings.MapaSetting;
 using System.Drawing;
 
 namespace bravaDor
 {
     public partial class bravaDorForm : TitleForm
     {
-        private delegate void NavStateDelegate(int select, bool flag);
-
         /// <summary>
         /// Safe to call from worker threads: it re-invokes itself on the UI thread. Invoke failures
         /// are swallowed. Select 0 makes the two mode buttons mutually exclusive by flag; any other

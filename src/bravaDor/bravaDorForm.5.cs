@@ -1,6 +1,5 @@
 using bravaDor.Communication;
 using bravaDor.Inner_Window.Logging;
-using bravaDor.Inner_Window.Process;
 using bravaDor.Inner_Window.Settings;
 using bravaDor.Inner_Window.View;
 using bravaDor.RecDataPro;

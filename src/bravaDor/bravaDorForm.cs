@@ -396,7 +396,6 @@ namespace bravaDor
 
         private bool isTestFlag = false;
         private bool IsStaOrNav = true;
-        private System.ComponentModel.IContainer components = null;
         private OmniStarAndRTX omniStarAndRTX = new OmniStarAndRTX();
 
         /// <summary>

@@ -1,4 +1,4 @@
-namespace bravador.Properties {
+namespace bravaDor.Properties {
     
     
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
