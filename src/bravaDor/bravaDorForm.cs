@@ -710,7 +710,7 @@ namespace bravaDor
             // previous text.
             switch (inputData.TimeType1)
             {
-                case TimeTypeStyle.BRAVADOR:
+                case global::RecDataPro.TimeTagStyle.POSTime:
                     {
                         // The TimeSpan built here is unused; the BRAVADOR display uses strTime1,
                         // which, unlike the GPS and UTC cases, does not wrap at 24 hours.
@@ -718,7 +718,7 @@ namespace bravaDor
                         tssrTime1.Text = strBRAVADORTime + strTime1;
                         break;
                     }
-                case TimeTypeStyle.GPS:
+                case global::RecDataPro.TimeTagStyle.GPSTime:
                     {
                         TimeSpan gpsTime1 = new TimeSpan(0, 0, (int)inputData.Time1);
                         // TimeSpan.Hours is already 0 to 23, so subtracting Hours / 24 * 24 leaves
@@ -727,7 +727,7 @@ namespace bravaDor
                         tssrTime1.Text = strGPSTime + (gpsTime1.Hours - gpsTime1.Hours / 24 * 24).ToString("D2") + ":" + gpsTime1.Minutes.ToString("D2") + ":" + gpsTime1.Seconds.ToString("D2");
                         break;
                     }
-                case TimeTypeStyle.UTC:
+                case global::RecDataPro.TimeTagStyle.UTCTime:
                     {
                         TimeSpan utcTime1 = new TimeSpan(0, 0, (int)inputData.Time1);
                         tssrTime1.Text = strUTCTime + utcTime1.Hours.ToString("D2") + ":" + utcTime1.Minutes.ToString("D2") + ":" + utcTime1.Seconds.ToString("D2");
@@ -736,19 +736,19 @@ namespace bravaDor
             }
             switch (inputData.TimeType2)
             {
-                case TimeTypeStyle.BRAVADOR:
+                case global::RecDataPro.TimeTagStyle.POSTime:
                     {
                         TimeSpan bravadorTime2 = new TimeSpan(0, 0, (int)inputData.Time2);
                         tssrTime2.Text = strBRAVADORTime + strTime2;
                         break;
                     }
-                case TimeTypeStyle.GPS:
+                case global::RecDataPro.TimeTagStyle.GPSTime:
                     {
                         TimeSpan gpsTime2 = new TimeSpan(0, 0, (int)inputData.Time2);
                         tssrTime2.Text = strGPSTime + (gpsTime2.Hours - gpsTime2.Hours / 24 * 24).ToString("D2") + ":" + gpsTime2.Minutes.ToString("D2") + ":" + gpsTime2.Seconds.ToString("D2");
                         break;
                     }
-                case TimeTypeStyle.UTC:
+                case global::RecDataPro.TimeTagStyle.UTCTime:
                     {
                         TimeSpan utcTime2 = new TimeSpan(0, 0, (int)inputData.Time2);
                         tssrTime2.Text = strUTCTime + utcTime2.Hours.ToString("D2") + ":" + utcTime2.Minutes.ToString("D2") + ":" + utcTime2.Seconds.ToString("D2");

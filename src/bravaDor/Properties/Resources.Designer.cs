@@ -46,5 +46,66 @@ namespace bravaDor.Properties {
                 resourceCulture = value;
             }
         }
+    
+
+        internal static global::System.Drawing.Bitmap ok1 {
+            get {
+                return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("ok1", resourceCulture)));
+            }
+        }
+
+        internal static global::System.Drawing.Bitmap close1 {
+            get {
+                return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("close1", resourceCulture)));
+            }
+        }
+
+        internal static global::System.Drawing.Bitmap rtk {
+            get {
+                return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("rtk", resourceCulture)));
+            }
+        }
+
+        internal static global::System.Drawing.Bitmap rtkok {
+            get {
+                return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("rtkok", resourceCulture)));
+            }
+        }
+
+        internal static global::System.Drawing.Bitmap record {
+            get {
+                return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("record", resourceCulture)));
+            }
+        }
+
+        internal static global::System.Drawing.Bitmap disconnect {
+            get {
+                return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("disconnect", resourceCulture)));
+            }
+        }
+
+        internal static global::System.Drawing.Bitmap disconnect1 {
+            get {
+                return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("disconnect1", resourceCulture)));
+            }
+        }
+
+        internal static global::System.Drawing.Bitmap connect1 {
+            get {
+                return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("connect1", resourceCulture)));
+            }
+        }
+
+        internal static global::System.Drawing.Bitmap player_pause {
+            get {
+                return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("player_pause", resourceCulture)));
+            }
+        }
+
+        internal static global::System.Drawing.Bitmap Navigation {
+            get {
+                return ((global::System.Drawing.Bitmap)(ResourceManager.GetObject("Navigation", resourceCulture)));
+            }
+        }
     }
 }
