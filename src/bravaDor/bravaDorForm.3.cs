@@ -425,6 +425,7 @@ namespace bravaDor
                     // and the first byte is the low part. For example, 0x43 0xE8 gives polarity 1
                     // and width 0x03E8, which is 1000.
                     settingsData.PPSSettings.pulseWidth = ((data[start + 4] & 0x3F) << 8) + data[start + 3];
+                    return true;
                 }
 
                 else if (data[start + 2] == 0x84 && data[start + 1] == 0x2B && len == 0x2B)
@@ -443,11 +444,12 @@ namespace bravaDor
                     //本地时间   
                     settingsData.GeneralSettings = new ParaGeneralData();
                     // The date is packed into two bytes. Day is bits 0-4 of byte 0. Month is bits
-                    // 5-7 of byte 0 plus bit 0 of byte 1 as its high bit. Year is the low 6 bits
-                    // of byte 1. For example, 0x2F 0x31 gives day 15, month 9, year 49.
+                    // 5-7 of byte 0 plus bit 0 of byte 1 as its high bit. Bits 1-7 of byte 1 are
+                    // the year less 1980, as the general data frame writes it. For example, 0x2F
+                    // 0x31 gives day 15, month 9, year 2004.
                     settingsData.GeneralSettings.day = data[start + 3] & 0x1F;
                     settingsData.GeneralSettings.month = ((data[start + 3] >> 5) & 0x07) | ((data[start + 3 + 1] & 0x01) << 3);
-                    settingsData.GeneralSettings.year = data[start + 3 + 1] & 0x3F;
+                    settingsData.GeneralSettings.year = (data[start + 3 + 1] >> 1) + 1980;
 
                     //时间
                     settingsData.GeneralSettings.runTime = BitConverter.ToInt32(data, start + 3 + 2);
