@@ -506,22 +506,23 @@ namespace ParamSets
             // Each PointD is read with X as longitude and Y as latitude. An empty input returns an
             // empty list.
             List<PointF> listpointXY = new List<PointF>(inputLatAndLon.Count);
-            PointF lastpoint = new PointF(0, 0);
+            double lastX = 0, lastY = 0;
             for (int i = 0; i < inputLatAndLon.Count; i++)
             {
                 double x;
                 double y;
                 SphericalToPlane(inputLatAndLon[i].Y, inputLatAndLon[i].X, out x, out y);
-                // lastpoint is set only for the first point, so every later point is an offset
+                // lastX/lastY are set only for the first point, so every later point is an offset
                 // from the first point, not from the previous one. The first point itself is
                 // always (0, 0).
                 if (i == 0)
                 {
-                    lastpoint = new PointF((float)x, (float)y);
+                    lastX = x;
+                    lastY = y;
                     listpointXY.Add(new PointF(0, 0));
                 }
                 else
-                    listpointXY.Add(new PointF((float)x - lastpoint.X, (float)y - lastpoint.Y));
+                    listpointXY.Add(new PointF((float)(x - lastX), (float)(y - lastY)));
             }
             return listpointXY;
         }
