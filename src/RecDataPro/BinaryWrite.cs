@@ -238,14 +238,10 @@ namespace RecDataPro
             }
             while (true)
             {
-                bool isexist = true;
                 updateIndexFileName = inputDirectory + "\\" + name + "_" + i + ".pos";
-                for (int j = 0; j < indexFiles.Length; j++)
-                {
-                    if (updateIndexFileName == indexFiles[j])
-                        isexist = false;
-                }
-                if (isexist)
+                // Asked of the file system: Mono lists the index files with '/', so they never
+                // equal this backslash path, and the first index would be overwritten.
+                if (!File.Exists(updateIndexFileName))
                     break;
                 i++;
             }
