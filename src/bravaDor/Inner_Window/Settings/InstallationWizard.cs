@@ -68,6 +68,15 @@ namespace bravaDor.Inner_Window.Settings
             }
         }
 
+        /// <summary>
+        /// Tells the owner the window is gone, so that it stops sending installation data to it.
+        /// </summary>
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            base.OnFormClosed(e);
+            if (CloseForm != null)
+                CloseForm(0);
+        }
         #endregion
 
         private void Init()//初始化状态
@@ -136,13 +145,13 @@ namespace bravaDor.Inner_Window.Settings
         {
             // Pan by the step difference only, so the translation is relative. Setting Value in
             // code does not raise Scroll, so re-centring the bar never pans the view.
-            float dy = e.NewValue - e.OldValue;
+            float dy = e.NewValue - vScrollBar.Value;
             viewControl.TranslationView(0f, dy);
         }
 
         private void vScorllBar_Scroll(object sender, System.Windows.Forms.ScrollEventArgs e)
         {
-            float dx = e.NewValue - e.OldValue;
+            float dx = e.NewValue - hScrollBar.Value;
             viewControl.TranslationView(dx, 0f);
         }
         #endregion
@@ -228,7 +237,7 @@ namespace bravaDor.Inner_Window.Settings
                 // floats, so the ratio is not cut to zero by integer division.
                 hScrollBarDistX.Value = (int)(hScrollBarDistX.Maximum * (temp / temp2));
                 ShowScrollBarDist();
-                viewControl.SetDist(X, Z, Y);
+                viewControl.SetDist(X, -Z, -Y);
             }
             catch
             {
@@ -271,7 +280,7 @@ namespace bravaDor.Inner_Window.Settings
                 hScrollBarDistY.Maximum = (int)boatWidth * accuracy;
                 hScrollBarDistY.Value = (int)(hScrollBarDistY.Maximum * temp / temp2);
                 ShowScrollBarDist();
-                viewControl.SetDist(X, Z, Y);
+                viewControl.SetDist(X, -Z, -Y);
             }
             catch
             {
@@ -314,7 +323,7 @@ namespace bravaDor.Inner_Window.Settings
                 hScrollBarDistZ.Maximum = (int)boatHeight * accuracy;
                 hScrollBarDistZ.Value = (int)(hScrollBarDistZ.Maximum * temp / temp2);
                 ShowScrollBarDist();
-                viewControl.SetDist(X, Z, Y);
+                viewControl.SetDist(X, -Z, -Y);
             }
             catch
             {
@@ -340,7 +349,7 @@ namespace bravaDor.Inner_Window.Settings
             {
                 // Restoring the old value cancels the user's drag, so the bar and the point stay
                 // put while locked.
-                e.NewValue = e.OldValue;
+                e.NewValue = hScrollBarDistX.Value;
             }
             else
             {
@@ -353,7 +362,7 @@ namespace bravaDor.Inner_Window.Settings
         {
             if (radioButtonLock.Checked)//锁死模式下 对Y轴方向的坐标改变无作用，视图不改变
             {
-                e.NewValue = e.OldValue;
+                e.NewValue = hScrollBarDistY.Value;
             }
             else
             {
@@ -367,7 +376,7 @@ namespace bravaDor.Inner_Window.Settings
         {
             if (radioButtonLock.Checked)//锁死模式下 对Z轴方向的坐标改变无作用，视图不改变
             {
-                e.NewValue = e.OldValue;
+                e.NewValue = hScrollBarDistZ.Value;
             }
             else
             {
@@ -383,7 +392,7 @@ namespace bravaDor.Inner_Window.Settings
             for (int i = 0; i < checkedListBoxShow.Items.Count; i++)
             {
                 checkedListBoxShow.SetItemChecked(i, true);
-                viewControl.SetIsSelect(0, true);
+                viewControl.SetIsSelect(i, true);
             }
         }
 
@@ -392,7 +401,7 @@ namespace bravaDor.Inner_Window.Settings
             for (int i = 0; i < checkedListBoxShow.Items.Count; i++)
             {
                 checkedListBoxShow.SetItemChecked(i, false);
-                viewControl.SetIsSelect(0, false);
+                viewControl.SetIsSelect(i, false);
             }
         }
 
