@@ -5,9 +5,6 @@ using System.Threading;
 using bravaDor.Inner_Window.View;
 using bravaDor.Communication;
 using ParamSets;
-using bravaDor.SendData;
-using bravaDor.RecvData;
-using bravaDor.Language;
 
 namespace bravaDor
 {
@@ -16,61 +13,8 @@ namespace bravaDor
     /// </summary>
     public partial class bravaDorForm : TitleForm
     {
-        #region 成员变量
-        /// <summary>
-        /// 系统设置数据
-        /// </summary>
-        AllSettings settingsData = new AllSettings();
-
-        
-
-        /// <summary>
-        /// Socket客户端
-        /// </summary>
-        SocketClient client = null;
-        /// <summary>
-        /// 系统状态
-        /// </summary>
-        ToolStripStatusLabel tssrSystemStatus;
-
-        /// <summary>
-        /// 获取设置数据定时器
-        /// </summary>
-        System.Windows.Forms.Timer tmrGetSettings;
-        ToolStripComboBox tsCbxIPAddress;
-        ToolStripButton tsCbxConnect;
-        ToolStripButton tsCbxDisconnect;
-        #endregion
-
-        #region 局部变量
-        /// <summary>
-        /// 是否已经获取到数据
-        /// </summary>
-        bool IsGetSettingsFlag = false;
-
-
-        UDPReceive udpReceive;
-        #endregion
-
-        #region 内部字符串
-        string strSystemStatus;
-        string strConnected;
-        string strConnecting;
-        string strMonitor;
-        string strWaiting;
-        string strConnectTip;
-        string strTipMsg;
-        #endregion
-
         #region 设置初始系统状态
 
-        bool IsEnd = false;
-        int CurrState = 0;
-        bool CurrFlag = false;
-        int state4Count = 0;
-        int CurrNetState = 0;
-        bool isTestFlag = false;
-        bool IsStaOrNav = true;
 
         /// <summary>
         /// 连接状态显示
@@ -481,6 +425,7 @@ namespace bravaDor
                     // and the first byte is the low part. For example, 0x43 0xE8 gives polarity 1
                     // and width 0x03E8, which is 1000.
                     settingsData.PPSSettings.pulseWidth = ((data[start + 4] & 0x3F) << 8) + data[start + 3];
+                    return true;
                 }
 
                 else if (data[start + 2] == 0x84 && data[start + 1] == 0x2B && len == 0x2B)
@@ -499,11 +444,12 @@ namespace bravaDor
                     //本地时间   
                     settingsData.GeneralSettings = new ParaGeneralData();
                     // The date is packed into two bytes. Day is bits 0-4 of byte 0. Month is bits
-                    // 5-7 of byte 0 plus bit 0 of byte 1 as its high bit. Year is the low 6 bits
-                    // of byte 1. For example, 0x2F 0x31 gives day 15, month 9, year 49.
+                    // 5-7 of byte 0 plus bit 0 of byte 1 as its high bit. Bits 1-7 of byte 1 are
+                    // the year less 1980, as the general data frame writes it. For example, 0x2F
+                    // 0x31 gives day 15, month 9, year 2004.
                     settingsData.GeneralSettings.day = data[start + 3] & 0x1F;
                     settingsData.GeneralSettings.month = ((data[start + 3] >> 5) & 0x07) | ((data[start + 3 + 1] & 0x01) << 3);
-                    settingsData.GeneralSettings.year = data[start + 3 + 1] & 0x3F;
+                    settingsData.GeneralSettings.year = (data[start + 3 + 1] >> 1) + 1980;
 
                     //时间
                     settingsData.GeneralSettings.runTime = BitConverter.ToInt32(data, start + 3 + 2);
