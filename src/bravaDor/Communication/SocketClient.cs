@@ -51,8 +51,11 @@ namespace bravaDor.Communication
         {
             try
             {
-                if (!WriteCommand(bytes))
+                // Written before returning: WriteCommand only queues the bytes, and the SafeClose
+                // that follows each settings send dropped them.
+                if (stream == null)
                     return false;
+                stream.Write(bytes, 0, bytes.Length);
                 HandleSendMsg?.Invoke(bytes, this);
                 return true;
             }
