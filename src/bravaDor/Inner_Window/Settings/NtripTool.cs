@@ -6,6 +6,7 @@ using System.Net;
 using System.Text;
 using System.Timers;
 using System.Windows.Forms;
+using NtripClient = bravaDor.Communication.MSSClient;
 
 namespace bravaDor.Inner_Window.Settings
 {
