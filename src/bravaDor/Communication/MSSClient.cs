@@ -67,25 +67,23 @@ namespace bravaDor.Communication
         {
             try
             {
-                // Each call gets its own 2 MB buffer. The copy below can therefore run after the
-                // next receive has been posted.
+                // Each call gets its own 2 MB buffer.
                 byte[] container = new byte[1024 * 1024 * 2];
                 _socket.BeginReceive(container, 0, container.Length, SocketFlags.None, asyncResult =>
                 {
                     try
                     {
                         int length = _socket.EndReceive(asyncResult);
-                        // The next receive is posted before this chunk is handed off, so
-                        // HandleRecMsg calls for successive chunks can overlap on different
-                        // threads.
-                        if (length > 0 && _isRec && //开启循环接收
-                            IsSocketConnection()) //检测到远程终结点是可用的
-                            StartRecMsg();
+                        // The chunk is handed off before the next receive is posted, so
+                        // HandleRecMsg sees the chunks one at a time and in order.
                         if (length > 0)
                         {
                             byte[] buffer = new byte[length];
                             Array.Copy(container, 0, buffer, 0, length);
-                            HandleRecMsg?.BeginInvoke(buffer, this, null, null);
+                            HandleRecMsg?.Invoke(buffer, this);
+                            if (_isRec && //开启循环接收
+                                IsSocketConnection()) //检测到远程终结点是可用的
+                                StartRecMsg();
                         }
                         else
                         {

@@ -82,7 +82,7 @@ namespace bravaDor.Inner_Window.Settings
         /// </summary>
         public System.Action<int, int, string> HandleMainNtripShow { get; set; }
         /// <summary>
-        /// Every path here sets lang to 1.
+        /// The tool starts in English; ApplaySrc switches the language of later messages.
         /// </summary>
         private int lang = 1; //状态变量，0表示中文，1表示English
 
@@ -1190,20 +1190,24 @@ namespace bravaDor.Inner_Window.Settings
                         if (Encoding.UTF8.GetString(srcOK) == "SOURCETABLE 200 OK\r\n")
                         {
                             srcFlag = true;
+                            File.Delete("sourcetable.dat");
                         }
                     }
                     if (srcFlag)
                     {
-                        // Each chunk after a match is written with FileMode.Create, replacing the
-                        // file's previous content, and then the list is reloaded.
-                        using (fileStream = new System.IO.FileStream("sourcetable.dat", System.IO.FileMode.Create))
+                        // The table may come in several chunks: each is appended, and the list is
+                        // reloaded once the table's end marker is in the file.
+                        using (fileStream = new System.IO.FileStream("sourcetable.dat", System.IO.FileMode.Append))
                         {
                             using (streamWriter = new System.IO.StreamWriter(fileStream))
                             {
                                 streamWriter.Write(Encoding.UTF8.GetString(bytes));
                             }
                         }
-                        NtripReReadCount(true);
+                        if (File.ReadAllText("sourcetable.dat").Contains("ENDSOURCETABLE"))
+                        {
+                            NtripReReadCount(true);
+                        }
                     }
                 }
             }
@@ -1376,7 +1380,7 @@ namespace bravaDor.Inner_Window.Settings
         //切换语言
         public void ApplaySrc(int plang)
         {
-            lang = 1;
+            lang = plang;
         }
 
         /// <summary>
