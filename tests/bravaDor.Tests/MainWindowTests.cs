@@ -158,6 +158,57 @@ namespace bravaDor.Tests
         }
 
         [Fact]
+        public void LoggingWritesTheUnitsStreamIntoTheChosenFolderUntilStopped()
+        {
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "bravaDorLog" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(folder);
+            try
+            {
+                WithDialog<bravaDor.Inner_Window.Logging.Ethernet_Logging_Control>(() => Item(window.Form, "tsbLog").PerformClick(), d =>
+                {
+                    d.Controls.Find("txtBrowser", true)[0].Text = folder;
+                    ((Button)d.Controls.Find("btnStartLogging", true)[0]).PerformClick();
+                    d.Close();
+                });
+                window.Form.TcpTimer.Interval = 500;
+                string data = System.IO.Path.Combine(folder, System.IO.Path.GetFileName(folder) + "_1_1.dat");
+                Assert.True(WaitFor(() => System.IO.File.Exists(data) && new System.IO.FileInfo(data).Length > 0, 10000));
+                Assert.Equal("$GRP", System.Text.Encoding.ASCII.GetString(System.IO.File.ReadAllBytes(data), 0, 4));
+
+                var messages = MessageBoxes.Answer(() => Item(window.Form, "tsbDisconnect").PerformClick());
+                Assert.Equal(new[] { "Data is currently being logged. Do you want to stop recording?" }, messages);
+                Assert.Equal("Nolog", Text(window.Form, "lblCurrentLoggingStatus"));
+            }
+            finally
+            {
+                window.Form.TcpTimer.Interval = 60000;
+                System.IO.Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void ABadAddressAndASilentUnitAreReportedAndTheUnitConnectsAgain()
+        {
+            Form f = window.Form;
+            Item(f, "tsCbxDisconnect").PerformClick();
+            Assert.True(Item(f, "tsCbxConnect").Enabled);
+
+            var messages = MessageBoxes.Answer(() => ConnectedWindow.Connect(window.Form, "abc"));
+            Assert.Equal(new[] { "IP Address Unavailable!" }, messages);
+
+            messages = MessageBoxes.Answer(() =>
+            {
+                ConnectedWindow.Connect(window.Form, "127.0.0.9");
+                WaitFor(() => Application.OpenForms.OfType<CryMsgBox>().Any(b => b.Visible), 5000);
+                WaitFor(() => Item(f, "tsCbxConnect").Enabled, 5000);
+            });
+            Assert.Equal(new[] { "UDP communication error" }, messages);
+
+            ConnectedWindow.Connect(window.Form, "127.0.0.2");
+            Assert.True(WaitFor(() => Item(f, "tsbStandBy").Enabled && !Item(f, "tsCbxConnect").Enabled, 10000));
+        }
+
+        [Fact]
         public void SwitchingToChineseAndBackChangesTheTexts()
         {
             Form f = window.Form;
