@@ -430,8 +430,7 @@ namespace RecDataPro
                     start = _gpsData.IndexOf(',', start + length2 + 1);
                     length2 = _gpsData.IndexOf(':', start + 1) - start;
                     string prigpsChannelss = Encoding.UTF8.GetString(cutArray(inputBuffer, 154 + start + 1, length2 - 1));
-                    prigpsChannelss.Replace("\0", "");
-                    prigpsChannelss = "123";
+                    prigpsChannelss = prigpsChannelss.Replace("\0", "");
                     if (prigpsChannelss.Length > 0 )
                     {
                         int a;

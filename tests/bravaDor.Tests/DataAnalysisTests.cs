@@ -12,6 +12,7 @@ namespace bravaDor.Tests
         static byte[] Version(byte posMode) => Records.Build(99, 420, r =>
         {
             Encoding.UTF8.GetBytes("POS V1.2").CopyTo(r, 34);
+            Encoding.UTF8.GetBytes("GNSS,5.20:A,B,5200A00001:0000-0001,CH,440:").CopyTo(r, 154);
             r[24 + 8] = 0x21; // Time1 GPS (low nibble), Time2 UTC
             r[342] = posMode;
             BitConverter.GetBytes((ushort)1234).CopyTo(r, 347);
@@ -53,6 +54,8 @@ namespace bravaDor.Tests
             Assert.StartsWith("POS V1.2", version.systemVersion);
             Assert.Equal(TimeTagStyle.GPSTime, version.TimeAndDistanceData.TimeType1);
             Assert.Equal(TimeTagStyle.UTCTime, version.TimeAndDistanceData.TimeType2);
+            Assert.Equal("5.20", version.prigpsV);
+            Assert.Equal(220, version.prigpsChannels);
             Assert.Equal(2, version.POSMode);
             Assert.Equal(1234, version.UdiskUsage);
             Assert.Equal(77, version.PPSCount);
