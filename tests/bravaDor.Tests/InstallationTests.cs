@@ -5,13 +5,12 @@ using bravaDor.Inner_Window.Settings;
 using Microsoft.DirectX;
 using ParamSets;
 using Xunit;
+using static bravaDor.Tests.Dialogs;
 
 namespace bravaDor.Tests
 {
     public class InstallationTests
     {
-        static T Find<T>(Control form, string name) where T : Control => (T)form.Controls.Find(name, true)[0];
-
         static AllSettings Settings()
         {
             AllSettings settings = new AllSettings();

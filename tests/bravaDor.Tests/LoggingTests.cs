@@ -7,14 +7,13 @@ using bravaDor.Inner_Window.Logging;
 using ParamSets;
 using RecDataPro;
 using Xunit;
+using static bravaDor.Tests.Dialogs;
 
 namespace bravaDor.Tests
 {
     // BinaryWrite's backslash paths need MONO_IOMAP=all in the environment Mono starts with.
     public class LoggingTests
     {
-        static T Find<T>(Control form, string name) where T : Control => (T)form.Controls.Find(name, true)[0];
-
         /// <summary>
         /// Opens the logging dialog on a tab as the main window does, lets edit change it, presses
         /// Apply and returns the frame built, as okOrApplySettings builds it, from the settings

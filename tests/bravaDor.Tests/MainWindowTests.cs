@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using bravaDor.Inner_Window.View;
 using ParamSets;
 using Xunit;
+using static bravaDor.Tests.Dialogs;
 
 namespace bravaDor.Tests
 {
@@ -23,7 +24,7 @@ namespace bravaDor.Tests
             Form = new bravaDorForm();
             Form.Show();
             Connect(Form, "127.0.0.2");
-            Assert.True(MainWindowTests.WaitFor(() => MainWindowTests.Text(Form, "txtPositionSolutionForLatitude").StartsWith("N 30"), 10000));
+            Assert.True(MainWindowTests.WaitFor(() => Text(Form, "txtPositionSolutionForLatitude").StartsWith("N 30"), 10000));
             // The settings connection is made two seconds after the first record; it enables Standby.
             Assert.True(MainWindowTests.WaitFor(() => MainWindowTests.Item(Form, "tsbStandBy").Enabled, 10000));
         }
@@ -61,8 +62,6 @@ namespace bravaDor.Tests
             }
             return condition();
         }
-
-        public static string Text(Form form, string name) => form.Controls.Find(name, true)[0].Text;
 
         public static ToolStripItem Item(Form form, string name) =>
             form.Controls.OfType<ToolStrip>().SelectMany(s => All(s.Items)).First(i => i.Name == name);

@@ -9,6 +9,7 @@ using System.Threading;
 using System.Windows.Forms;
 using bravaDor.Inner_Window.Settings;
 using Xunit;
+using static bravaDor.Tests.Dialogs;
 
 namespace bravaDor.Tests
 {
@@ -62,8 +63,6 @@ namespace bravaDor.Tests
             while (!done() && DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(20); }
             return done();
         }
-
-        static T Find<T>(Form form, string name) where T : Control => (T)form.Controls.Find(name, true)[0];
 
         /// <summary>
         /// str2str serves rtcm.bin, one frame each 100 ms as its time-tag file says, at MOUNT for

@@ -5,30 +5,14 @@ using System.Windows.Forms;
 using bravaDor.Inner_Window.Settings;
 using ParamSets;
 using Xunit;
+using static bravaDor.Tests.Dialogs;
 
 namespace bravaDor.Tests
 {
     /// <summary>The Settings and Installation dialogs, each through its own Apply as the main window opens it.</summary>
     public class SettingsDialogsTests
     {
-        static AllSettings Defaults()
-        {
-            AllSettings s = new AllSettings();
-            SettingsSave.ResetAllSettings(ref s);
-            return s;
-        }
-
-        static T C<T>(Form f, string name) where T : Control => (T)f.Controls.Find(name, true)[0];
-
-        /// <summary>Types into a box and leaves it, which runs the box's check.</summary>
-        static void Type(Form f, string box, string text)
-        {
-            TextBox t = C<TextBox>(f, box);
-            t.Text = text;
-            typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(t, new object[] { EventArgs.Empty });
-        }
-
-        static void Apply(Form f) => C<Button>(f, "btnApply").PerformClick();
+        static void Apply(Form f) => Find<Button>(f, "btnApply").PerformClick();
 
         [Fact]
         public void HeaveFilterAppliesBlock1AndRefusesANegativeValue()
@@ -41,7 +25,7 @@ namespace bravaDor.Tests
                 f.Show();
                 Type(f, "txtLongitudinaBand", "15.5");
                 Type(f, "txtHeaveDamp", "-3");
-                Assert.Equal("0.707", C<TextBox>(f, "txtHeaveDamp").Text);
+                Assert.Equal("0.707", Find<TextBox>(f, "txtHeaveDamp").Text);
                 Apply(f);
             }
             Assert.Equal(1, block);
@@ -61,11 +45,11 @@ namespace bravaDor.Tests
             {
                 f.GeneralSettingsChanged = (a, n) => { block = n; return true; };
                 f.Show();
-                C<DateTimePicker>(f, "dtpDate").Value = new DateTime(2020, 11, 20);
-                C<DateTimePicker>(f, "dtpTime").Value = new DateTime(2001, 1, 1, 13, 45, 30);
+                Find<DateTimePicker>(f, "dtpDate").Value = new DateTime(2020, 11, 20);
+                Find<DateTimePicker>(f, "dtpTime").Value = new DateTime(2001, 1, 1, 13, 45, 30);
                 Type(f, "txtLatitude", "30.5");
                 Type(f, "txtHeading", "370");
-                Assert.Equal("0.000", C<TextBox>(f, "txtHeading").Text);
+                Assert.Equal("0.000", Find<TextBox>(f, "txtHeading").Text);
                 Apply(f);
             }
             Assert.Equal(2, block);
@@ -89,7 +73,7 @@ namespace bravaDor.Tests
                 Type(f, "txtAntennaSeparate", "1.25");
                 Type(f, "txtYComponent", "-0.5");
                 Type(f, "txtThreshold", "-1");
-                Assert.Equal("0.000", C<TextBox>(f, "txtThreshold").Text);
+                Assert.Equal("0.000", Find<TextBox>(f, "txtThreshold").Text);
                 Apply(f);
             }
             Assert.Equal(7, block);
@@ -109,12 +93,12 @@ namespace bravaDor.Tests
             {
                 f.GNSSReceiverSettingsChanged = (a, n) => { block = n; return true; };
                 f.Show();
-                Assert.Equal("230400", C<ComboBox>(f, "cboPrimaryBaudRate").Text);
-                C<ComboBox>(f, "cboPrimaryBaudRate").SelectedIndex = 1;
-                C<ComboBox>(f, "cboPrimaryUpdate").SelectedIndex = 3;
-                C<RadioButton>(f, "rdoPrimarySevenBits").Checked = true;
-                C<RadioButton>(f, "rdoPrimaryOddParity").Checked = true;
-                C<RadioButton>(f, "rdoPrimaryEnabled").Checked = true;
+                Assert.Equal("230400", Find<ComboBox>(f, "cboPrimaryBaudRate").Text);
+                Find<ComboBox>(f, "cboPrimaryBaudRate").SelectedIndex = 1;
+                Find<ComboBox>(f, "cboPrimaryUpdate").SelectedIndex = 3;
+                Find<RadioButton>(f, "rdoPrimarySevenBits").Checked = true;
+                Find<RadioButton>(f, "rdoPrimaryOddParity").Checked = true;
+                Find<RadioButton>(f, "rdoPrimaryEnabled").Checked = true;
                 Apply(f);
             }
             Assert.Equal(6, block);
@@ -127,7 +111,7 @@ namespace bravaDor.Tests
             Assert.True(DataLoadToBit.GNSSReceiverLoadToBits(r, ref frame));
             Assert.Equal(new byte[] { 0x00, 0x12, 8 + 2, 10, 1 }, new[] { frame[3], frame[4], frame[5], frame[6], frame[7] });
             using (GNSSReceiverConfiguration f = new GNSSReceiverConfiguration(s, 1))
-                Assert.Equal("460800", C<ComboBox>(f, "cboPrimaryBaudRate").Text);
+                Assert.Equal("460800", Find<ComboBox>(f, "cboPrimaryBaudRate").Text);
         }
 
         [Fact]
@@ -140,12 +124,12 @@ namespace bravaDor.Tests
             {
                 f.SerialSettingsChanged = (a, n) => { block = n; return DataLoadToBit.inputOutputPortsLoadToBits(a.ListParaSerial, ref frame); };
                 f.Show();
-                C<ComboBox>(f, "cboCOM1OutputStyle").SelectedIndex = 1;
-                C<CheckBox>(f, "chkCOM1ZDA").Checked = true;
-                C<RadioButton>(f, "rdoCOM1IN").Checked = true;
-                C<ComboBox>(f, "cboCOM2OutputStyle").SelectedIndex = 2;
-                C<ComboBox>(f, "cboCOM2BaudRate").SelectedIndex = 5;
-                C<RadioButton>(f, "rdoCOM2Sensor2").Checked = true;
+                Find<ComboBox>(f, "cboCOM1OutputStyle").SelectedIndex = 1;
+                Find<CheckBox>(f, "chkCOM1ZDA").Checked = true;
+                Find<RadioButton>(f, "rdoCOM1IN").Checked = true;
+                Find<ComboBox>(f, "cboCOM2OutputStyle").SelectedIndex = 2;
+                Find<ComboBox>(f, "cboCOM2BaudRate").SelectedIndex = 5;
+                Find<RadioButton>(f, "rdoCOM2Sensor2").Checked = true;
                 Apply(f);
             }
             Assert.Equal(0, block);
@@ -191,7 +175,7 @@ namespace bravaDor.Tests
                 f.Show();
                 var messages = MessageBoxes.Answer(() => Apply(f));
                 Assert.Equal(new[] { "Cannot select (or select at the same time) under the current baud rate and frequency, please select the output format again!" }, messages);
-                Assert.False(C<CheckBox>(f, "chkCOM1GGA").Checked || C<CheckBox>(f, "chkCOM1RMC").Checked);
+                Assert.False(Find<CheckBox>(f, "chkCOM1GGA").Checked || Find<CheckBox>(f, "chkCOM1RMC").Checked);
             }
             Assert.False(raised);
             Assert.Same(p, s.ListParaSerial[0]);

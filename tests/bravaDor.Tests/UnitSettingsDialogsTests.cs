@@ -6,30 +6,14 @@ using System.Windows.Forms;
 using bravaDor.Inner_Window.Settings;
 using ParamSets;
 using Xunit;
+using static bravaDor.Tests.Dialogs;
 
 namespace bravaDor.Tests
 {
     /// <summary>PPS out, user accuracy, POS IP address, status and SBAS dialogs, each through its OK or Apply.</summary>
     public class UnitSettingsDialogsTests
     {
-        static AllSettings Defaults()
-        {
-            AllSettings s = new AllSettings();
-            SettingsSave.ResetAllSettings(ref s);
-            return s;
-        }
-
-        static T C<T>(Form f, string name) where T : Control => (T)f.Controls.Find(name, true)[0];
-
-        /// <summary>Types into a box and leaves it, which runs the box's check.</summary>
-        static void Type(Form f, string box, string text)
-        {
-            TextBox t = C<TextBox>(f, box);
-            t.Text = text;
-            typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(t, new object[] { EventArgs.Empty });
-        }
-
-        static void Click(Form f, string button) => C<Button>(f, button).PerformClick();
+        static void Click(Form f, string button) => Find<Button>(f, button).PerformClick();
 
         [Fact]
         public void PPSOutOkAppliesBlock11AndRefusesAWidthOver14Bits()
@@ -41,8 +25,8 @@ namespace bravaDor.Tests
                 f.PPSOutSettingsChanged = (a, n) => { block = n; return a == s; };
                 f.Show();
                 Type(f, "txtPulseWidth", "20000");
-                Assert.Equal("1", C<TextBox>(f, "txtPulseWidth").Text);
-                C<ComboBox>(f, "cboPolarity").SelectedIndex = 0;
+                Assert.Equal("1", Find<TextBox>(f, "txtPulseWidth").Text);
+                Find<ComboBox>(f, "cboPolarity").SelectedIndex = 0;
                 Type(f, "txtPulseWidth", "300");
                 Click(f, "btnOk");
             }
@@ -65,11 +49,11 @@ namespace bravaDor.Tests
                 f.Show();
                 Type(f, "txtAttitudeAccuracy", "0.02");
                 Type(f, "txtVelocityAccuracy", "0.1");
-                C<TextBox>(f, "txtPositionAccuracy").Text = "";
+                Find<TextBox>(f, "txtPositionAccuracy").Text = "";
                 Assert.Equal(new[] { "Data loading failed" }, MessageBoxes.Answer(() => Click(f, "btnApply")));
                 Assert.Equal(-1, block);
                 Type(f, "txtPositionAccuracy", "");
-                Assert.Equal("2.000", C<TextBox>(f, "txtPositionAccuracy").Text);
+                Assert.Equal("2.000", Find<TextBox>(f, "txtPositionAccuracy").Text);
                 Click(f, "btnApply");
             }
             Assert.Equal(8, block);
@@ -90,8 +74,8 @@ namespace bravaDor.Tests
                 f.InternetSettingsChanged = (a, n) => { block = n; return true; };
                 f.Show();
                 Type(f, "txtIP", "192.168.1.2.3");
-                Assert.Equal("192.168.56.101", C<TextBox>(f, "txtIP").Text);
-                C<TextBox>(f, "txtIP").Text = "10.0.0.300";
+                Assert.Equal("192.168.56.101", Find<TextBox>(f, "txtIP").Text);
+                Find<TextBox>(f, "txtIP").Text = "10.0.0.300";
                 Assert.Equal(new[] { "Data loading failed" }, MessageBoxes.Answer(() => Click(f, "btnApply")));
                 Assert.Equal(-1, block);
                 Type(f, "txtIP", "10.0.0.25");
@@ -113,9 +97,9 @@ namespace bravaDor.Tests
             {
                 f.settingsChanged += ps => { byte[] b = null; sent.Add(DataLoadToBit.statusLoadToBits(ps, ref b) ? b : null); return true; };
                 f.Show();
-                C<RadioButton>(f, "rdoNavigate").Checked = true;
+                Find<RadioButton>(f, "rdoNavigate").Checked = true;
                 Click(f, "btnApply");
-                C<RadioButton>(f, "rdoStandby").Checked = true;
+                Find<RadioButton>(f, "rdoStandby").Checked = true;
                 Click(f, "btnOk");
             }
             Assert.Equal(new byte[] { 0x23, 6, 13, 0, 0x36, 0x2A }, sent[0]);
@@ -133,7 +117,7 @@ namespace bravaDor.Tests
                 {
                     f.SetIPPort("127.0.0.1", ((IPEndPoint)unit.LocalEndpoint).Port);
                     f.Show();
-                    C<ComboBox>(f, "cboService").SelectedIndex = 3;   // XP
+                    Find<ComboBox>(f, "cboService").SelectedIndex = 3;   // XP
                     Click(f, "btnApply");
                 }
                 using (TcpClient c = unit.AcceptTcpClient())

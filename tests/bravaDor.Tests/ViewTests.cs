@@ -8,13 +8,12 @@ using bravaDor.Inner_Window.View;
 using ParamSets;
 using RecDataPro;
 using Xunit;
+using static bravaDor.Tests.Dialogs;
 
 namespace bravaDor.Tests
 {
     public class ViewTests
     {
-        static string Text(Form form, string name) => form.Controls.Find(name, true)[0].Text;
-
         /// <summary>Shows the window, closes it as its user would and tells the index CloseForm gave.</summary>
         static int Close(Form form, ref bravaDor.RecDataPro.WhenCloseForm closeForm)
         {
