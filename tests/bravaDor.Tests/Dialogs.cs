@@ -1,5 +1,6 @@
 using System;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using ParamSets;
 
@@ -13,6 +14,19 @@ namespace bravaDor.Tests
             AllSettings s = new AllSettings();
             SettingsSave.ResetAllSettings(ref s);
             return s;
+        }
+
+        /// <summary>Pumps the window messages until condition holds or the time is up.</summary>
+        public static bool WaitFor(Func<bool> condition, int milliseconds = 15000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (DateTime.Now < end)
+            {
+                Application.DoEvents();
+                if (condition()) return true;
+                Thread.Sleep(20);
+            }
+            return condition();
         }
 
         public static T Find<T>(Control form, string name) where T : Control => (T)form.Controls.Find(name, true)[0];

@@ -24,9 +24,9 @@ namespace bravaDor.Tests
             Form = new bravaDorForm();
             Form.Show();
             Connect(Form, "127.0.0.2");
-            Assert.True(MainWindowTests.WaitFor(() => Text(Form, "txtPositionSolutionForLatitude").StartsWith("N 30"), 10000));
+            Assert.True(WaitFor(() => Text(Form, "txtPositionSolutionForLatitude").StartsWith("N 30"), 10000));
             // The settings connection is made two seconds after the first record; it enables Standby.
-            Assert.True(MainWindowTests.WaitFor(() => MainWindowTests.Item(Form, "tsbStandBy").Enabled, 10000));
+            Assert.True(WaitFor(() => MainWindowTests.Item(Form, "tsbStandBy").Enabled, 10000));
         }
 
         public static void Connect(bravaDorForm form, string ip)
@@ -49,18 +49,6 @@ namespace bravaDor.Tests
         public MainWindowTests(ConnectedWindow window)
         {
             this.window = window;
-        }
-
-        public static bool WaitFor(Func<bool> condition, int milliseconds)
-        {
-            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
-            while (DateTime.Now < end)
-            {
-                Application.DoEvents();
-                if (condition()) return true;
-                Thread.Sleep(20);
-            }
-            return condition();
         }
 
         public static ToolStripItem Item(Form form, string name) =>

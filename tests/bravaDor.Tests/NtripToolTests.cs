@@ -57,13 +57,6 @@ namespace bravaDor.Tests
             return port;
         }
 
-        static bool Wait(Func<bool> done, int seconds = 15)
-        {
-            var end = DateTime.Now.AddSeconds(seconds);
-            while (!done() && DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(20); }
-            return done();
-        }
-
         /// <summary>
         /// str2str serves rtcm.bin, one frame each 100 ms as its time-tag file says, at MOUNT for
         /// user:passwd, and relays what a client sends back to its input (-b 1); the trace tells
@@ -88,7 +81,7 @@ namespace bravaDor.Tests
                 "-in file://rtcm.bin::T -out ntripc://user:passwd@:" + port + "/MOUNT -b 1 -t 4")
             { WorkingDirectory = dir, UseShellExecute = false, RedirectStandardError = true });
             caster.BeginErrorReadLine();
-            Assert.True(Wait(() => { try { new TcpClient("127.0.0.1", port).Close(); return true; } catch (SocketException) { return false; } }), "caster listening");
+            Assert.True(WaitFor(() => { try { new TcpClient("127.0.0.1", port).Close(); return true; } catch (SocketException) { return false; } }), "caster listening");
             return port;
         }
 
@@ -112,18 +105,18 @@ namespace bravaDor.Tests
             var connect = Find<Button>(tool, "btnNtripCnt");
 
             connect.PerformClick();
-            Assert.True(Wait(() => stream.Items.Contains("MOUNT")), "source table");
+            Assert.True(WaitFor(() => stream.Items.Contains("MOUNT")), "source table");
             Assert.Equal("Connect", connect.Text);
             // As a user would, wait until both links have closed: a close handled after the next
             // connect would start a second link 5 s later.
-            Assert.True(Wait(() => Find<Label>(tool, "lblStatus").Text == "NTRIP Client is Disconnected" && !Find<ProgressBar>(tool, "pbRecvCount").Visible), "links closed");
+            Assert.True(WaitFor(() => Find<Label>(tool, "lblStatus").Text == "NTRIP Client is Disconnected" && !Find<ProgressBar>(tool, "pbRecvCount").Visible), "links closed");
 
             stream.SelectedItem = "MOUNT";
             Assert.Contains("NTRIP MountPoint=MOUNT", File.ReadAllLines("NtripSettings.txt"));
             connect.PerformClick();
             var rtcm = new MemoryStream();
             var buffer = new byte[2048];
-            Assert.True(Wait(() =>
+            Assert.True(WaitFor(() =>
             {
                 while (unit.Available > 0) rtcm.Write(buffer, 0, unit.Receive(buffer));
                 return rtcm.Length >= 3 * Frame.Length;
@@ -132,8 +125,8 @@ namespace bravaDor.Tests
 
             byte[] gga = Encoding.ASCII.GetBytes("$GPGGA,101010,2945.50,N,11547.52,E,4,12,0.8,200,M,1,M,3,77*43\r\n");
             unit.SendTo(gga, new IPEndPoint(IPAddress.Loopback, unitPort));
-            Assert.True(Wait(() => File.ReadAllText(Path.Combine(dir, "str2str.trace")).Contains("strwrite: n=" + gga.Length + "\n")), "GGA at the caster");
-            Assert.True(Wait(() => Find<Label>(tool, "lblGGAData").Text == "RTK: 12    H-DOP: 0.8"), "GGA shown");
+            Assert.True(WaitFor(() => File.ReadAllText(Path.Combine(dir, "str2str.trace")).Contains("strwrite: n=" + gga.Length + "\n")), "GGA at the caster");
+            Assert.True(WaitFor(() => Find<Label>(tool, "lblGGAData").Text == "RTK: 12    H-DOP: 0.8"), "GGA shown");
 
             unit.Close();
         }
