@@ -110,7 +110,7 @@ namespace bravaDor.Tests
         {
             // The settings dialogs apply only while the unit stands by.
             Item(window.Form, "tsbStandBy").PerformClick();
-            Assert.True(WaitFor(() => Text(window.Form, "PosMode") == "Standby", 5000));
+            Assert.True(WaitFor(() => window.Unit.PosMode == 1 && Text(window.Form, "PosMode") == "Standby", 5000));
             WithDialog<bravaDor.Inner_Window.Settings.HeaveFilter>(() => Item(window.Form, "heaveToolStripMenuItem").PerformClick(), d =>
             {
                 d.Controls.Find("txtHeaveBand", true)[0].Text = "15.5";
@@ -122,17 +122,7 @@ namespace bravaDor.Tests
             MessageBoxes.Answer(() => Item(window.Form, "trmiReset").PerformClick());
             Assert.NotEqual(15.5f, BitConverter.ToSingle(window.Unit.Payload(2), 16));
             Item(window.Form, "tsbNavigate").PerformClick();
-            Assert.True(WaitFor(() => Text(window.Form, "PosMode") == "Navigate", 5000));
-        }
-
-        [Fact]
-        public void StandbyAndNavigateSwitchTheUnit()
-        {
-            Form f = window.Form;
-            Item(f, "tsbStandBy").PerformClick();
-            Assert.True(WaitFor(() => window.Unit.PosMode == 1 && Text(f, "PosMode") == "Standby", 5000));
-            Item(f, "tsbNavigate").PerformClick();
-            Assert.True(WaitFor(() => window.Unit.PosMode == 0 && Text(f, "PosMode") == "Navigate", 5000));
+            Assert.True(WaitFor(() => window.Unit.PosMode == 0 && Text(window.Form, "PosMode") == "Navigate", 5000));
         }
 
         [Fact]

@@ -18,7 +18,7 @@ namespace bravaDor.Tests
                 foreach (CryMsgBox box in Application.OpenForms.OfType<CryMsgBox>().ToList())
                 {
                     if (!box.Visible) continue;
-                    messages.Add(box.Message);
+                    messages.Add(box.Controls.OfType<Label>().First().Text);
                     box.DialogResult = answer;
                     box.Close();
                 }

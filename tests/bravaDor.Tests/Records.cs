@@ -3,7 +3,7 @@ using System.Text;
 
 namespace bravaDor.Tests
 {
-    /// <summary>Builds unit records as shared/NOTES.md describes: "$GRP", id, N, body, checksum, "$#".</summary>
+    /// <summary>Builds unit records as src/RecDataPro/DataAnalysis.cs reads them: "$GRP", id, N, body, checksum, "$#".</summary>
     public static class Records
     {
         public static byte[] Build(ushort groupId, int totalLength, Action<byte[]> fill)

@@ -48,13 +48,5 @@ namespace bravaDor.Inner_Window.View
             : this(icon == MsgBoxIcon.None ? text : icon + ": " + text, caption, 1)
         {
         }
-
-        /// <summary>
-        /// The message shown.
-        /// </summary>
-        public string Message
-        {
-            get { return lblMessage.Text; }
-        }
     }
 }
