@@ -46,11 +46,9 @@ namespace ParamSets
                 PLogLoad[7] = temp[3];
                 if (logStatus == 1)   //文件保存设置
                 {
-                    // The check is on the full SavePath, yet only the file name is written; 18
-                    // bytes from offset 8 end at 25, just before the Ethernet rate at 26. Length
-                    // counts characters, so multi-byte names under Encoding.Default can still run
-                    // past 18 bytes.
-                    if (pdl.SavePath.Length > 18)
+                    // The check is on the encoded bytes of the file name that is written; 18
+                    // bytes from offset 8 end at 25, just before the Ethernet rate at 26.
+                    if (Encoding.Default.GetBytes(System.IO.Path.GetFileName(pdl.SavePath)).Length > 18)
                     {
                         if (System.Threading.Thread.CurrentThread.CurrentUICulture.ToString() == "zh-CN")
                         {
