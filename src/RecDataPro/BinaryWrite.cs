@@ -88,13 +88,14 @@ namespace RecDataPro
                                 // 2 * 1048576 = 2097152 bytes.
                                 if (fi.Length + inputByte.Length >= maxFileSize * 1048576)
                                 {
+                                    int splitAt = (int)Math.Max(0, maxFileSize * 1048576 - fi.Length);
                                     using (BinaryWriter bw = new BinaryWriter(new
                                         FileStream(currentDataFile, FileMode.Append)))
                                     {
                                         // This fills the current file exactly to the limit. For
                                         // example, with a limit of 2097152, a 2097000-byte file
                                         // and 500 incoming bytes, the first 152 bytes go here.
-                                        bw.Write(inputByte, 0, (int)(maxFileSize * 1048576 - fi.Length));
+                                        bw.Write(inputByte, 0, splitAt);
                                     }
                                     // The new data file takes the index file's base name plus the
                                     // next number, e.g. "x_1_2.dat", and is recorded in the index
@@ -112,8 +113,8 @@ namespace RecDataPro
                                         // The rest of the input goes to the new file, starting at
                                         // the split offset. In the example above, 500 - 152 = 348
                                         // bytes.
-                                        bw.Write(inputByte, (int)(maxFileSize * 1048576 - fi.Length),
-                                           (int)(fi.Length + inputByte.Length - maxFileSize * 1048576));
+                                        bw.Write(inputByte, splitAt,
+                                           inputByte.Length - splitAt);
                                     }
                                 }
                                 else
@@ -167,15 +168,14 @@ namespace RecDataPro
                 List<byte> test = new List<byte>();
                 FileStream fs;
                 if (File.Exists(inputPath))
-                    fs = new FileStream(inputPath, FileMode.Open);
+                    fs = new FileStream(inputPath, FileMode.Open, FileAccess.Read);
                 else
                     return false;
 
                 using (BinaryReader br = new BinaryReader(fs))
                 {
-                    // PeekChar decodes characters with the reader's default UTF-8 encoding. It is
-                    // not a plain byte count.
-                    while (br.PeekChar() != -1)
+                    // The loop is bounded by the stream length, so every byte is read as-is.
+                    while (br.BaseStream.Position < br.BaseStream.Length)
                     {
                         test.Add(br.ReadByte());
                     }
