@@ -123,6 +123,8 @@ namespace bravador
         {
             List<ActivityLog> logList = new List<ActivityLog>();
             string[] lines = ReadFile();
+            if (lines == null)
+                return logList;
             // Reversed so the newest entries come first, since writes always append.
             Array.Reverse(lines);
 
