@@ -122,20 +122,21 @@ namespace bravaDor.Communication
                     try
                     {
                         int length = mySocket.EndReceiveFrom(asyncResult, ref point);
-                        // A zero-length datagram ends the receive loop, because the next receive
-                        // is posted only inside this branch.
+                        // A zero-length datagram delivers nothing, but the next receive is still
+                        // posted.
                         if (length > 0)
                         {
                             byte[] buffer = new byte[length];
                             Array.Copy(container, 0, buffer, 0, length);
                             HandleRecMsg?.BeginInvoke(buffer, null, null);
-                            if (_RecFlag && //开启循环接收
-                                IsSocketConnection()) //检测到远程终结点是可用的
-                                StartRecMsg();
                         }
+                        if (_RecFlag && //开启循环接收
+                            IsSocketConnection()) //检测到远程终结点是可用的
+                            StartRecMsg();
                     }
                     catch (Exception ex)
                     {
+                        SafeClose();
                     }
                 }, null);
             }
