@@ -125,6 +125,10 @@ namespace bravaDor.Communication
                 TcpClient client = (TcpClient)ar.AsyncState;
 
                 int bytesread = stream.EndRead(ar);
+                if (bytesread == 0)
+                {
+                    isExit = true;
+                }
                 for (int i = 0; i < bytesread; i++)
                 {
                     accpData.Add(read[i]);
@@ -180,7 +184,7 @@ namespace bravaDor.Communication
                     }
                 }
 
-                // Reading continues until CloseConnect or a read error sets isExit.
+                // Reading continues until CloseConnect, a read error or a remote close sets isExit.
                 if (isExit == false)
                 {
                     //开始下一步接收
