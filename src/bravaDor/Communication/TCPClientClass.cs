@@ -31,6 +31,7 @@ namespace bravaDor.Communication
         public bool Connecting = false;
         private Thread sendThread = null;
         private Thread receiveThread = null;
+        private readonly object connectLock = new object();
         public TCPClientClass(IPAddress inputIP, int inputPort)
         {
             ip = inputIP;
@@ -58,12 +59,15 @@ namespace bravaDor.Communication
             try
             {
                 byte[] data = obj as byte[];
-                if (stream == null)
+                lock (connectLock)
                 {
-                    client = new TcpClient();
-                    client.Connect(ip, port);
-                    stream = client.GetStream();
-                    Connecting = true;
+                    if (stream == null)
+                    {
+                        client = new TcpClient();
+                        client.Connect(ip, port);
+                        stream = client.GetStream();
+                        Connecting = true;
+                    }
                 }
                 stream.Write(data, 0, data.Length);
                 stream.Flush();
@@ -85,12 +89,15 @@ namespace bravaDor.Communication
         {
             try
             {
-                if (!Connecting || stream == null)
+                lock (connectLock)
                 {
-                    client = new TcpClient();
-                    client.Connect(ip, port);
-                    stream = client.GetStream();
-                    Connecting = true;
+                    if (!Connecting || stream == null)
+                    {
+                        client = new TcpClient();
+                        client.Connect(ip, port);
+                        stream = client.GetStream();
+                        Connecting = true;
+                    }
                 }
                 while (true)
                 {
