@@ -126,7 +126,7 @@ namespace bravaDor.Communication
         #region 异步接收数据
         /// <summary>
         /// Opens and binds the socket once, then starts the receive thread. A second call reuses
-        /// the socket. It starts a new thread only if the old one is not in the Running state.
+        /// the socket. It starts a new thread only if the old one is no longer alive.
         /// </summary>
         public void run()
         {
@@ -144,6 +144,9 @@ namespace bravaDor.Communication
                     }
                     catch (Exception)
                     {
+                        if (mySocket != null)
+                            mySocket.Close();
+                        mySocket = null;
                         CryMsgBox msgbox = new CryMsgBox(strUDPCommmunicationError, "", 1);
                         msgbox.ShowDialog();
 
@@ -166,9 +169,9 @@ namespace bravaDor.Communication
             }
             else
             {
-                // A thread blocked in Thread.Sleep reports WaitSleepJoin, not Running. A call at
-                // that moment can start a second receive loop on the same socket.
-                if (ThreadServer.ThreadState != ThreadState.Running)
+                // A thread blocked in Thread.Sleep reports WaitSleepJoin, not Running, but is
+                // still alive, so no second receive loop is started on the same socket.
+                if (!ThreadServer.IsAlive)
                 {
                     ThreadServer = new Thread(new ThreadStart(threadProcess));
                     ThreadServer.IsBackground = true;
