@@ -169,20 +169,18 @@ namespace bravaDor.Communication
                 {
                     try
                     {
-                        // A zero-byte datagram neither re-arms nor closes, so reception silently
-                        // stops.
+                        // A zero-byte datagram delivers nothing but still re-arms or closes.
                         int revCount = mySocket.EndReceiveFrom(asyncResult, ref point);
-                        if (revCount > 0)
                         {
 
-                            if (((System.Net.IPEndPoint)point).Address.ToString() == address.ToString())
+                            if (revCount > 0 && ((System.Net.IPEndPoint)point).Address.ToString() == address.ToString())
                             {
                                 #region
                                 byte[] byteClientSent = new byte[revCount];
                                 //调用委托
                                 System.Array.Copy(container, 0, byteClientSent, 0, revCount);
-                                // Throws if dRecMsg is unset. The catch below then only clears
-                                // IsRecFlag, leaving the socket open with no receive pending.
+                                // Throws if dRecMsg is unset. The catch below then clears
+                                // IsRecFlag and closes the socket.
                                 dRecMsg.Invoke(byteClientSent);
                                 #endregion
                             }
@@ -202,11 +200,11 @@ namespace bravaDor.Communication
                     }
                     catch(Exception)
                     {
-                        // On the first error with IsRecFlag set, only the flag is cleared and the
-                        // socket stays open. It is closed only when the flag is already false.
+                        // On any error the flag is cleared and the socket is closed.
                         if (IsRecFlag)
                         {
                             IsRecFlag = false;
+                            SafeClose();
                         }
                         else
                         {
