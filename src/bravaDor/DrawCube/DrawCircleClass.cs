@@ -43,9 +43,10 @@ namespace bravaDor.DrawCube
             // by zero.
             float cosYXZ =(float)( circleNormalVectors.Y / circleNormalVectors.Length());
             float sinYXZ = (float)Math.Sqrt(1-Math.Pow( cosYXZ,2));
-            // Uses the normal's projection on the XZ plane; a normal along Y gives a zero divisor.
-            float cosY = (float)( circleNormalVectors.Z / Math.Sqrt(Math.Pow(circleNormalVectors.X, 2) + Math.Pow(circleNormalVectors.Z, 2)));
-            float sinY =(float)( Math.Sqrt(1 - Math.Pow(cosY,2)));
+            // Uses the normal's projection on the XZ plane; a normal along Y takes the Z direction.
+            float h = (float)Math.Sqrt(Math.Pow(circleNormalVectors.X, 2) + Math.Pow(circleNormalVectors.Z, 2));
+            float cosY = h > 0 ? circleNormalVectors.Z / h : 1;
+            float sinY = h > 0 ? circleNormalVectors.X / h : 0;
             Vector3 v1 = new Vector3();
             // Start offset of length radius, rotated about the normal to place each point.
             v1.X = radius * cosYXZ * sinY;
