@@ -57,14 +57,15 @@ namespace bravaDor.DrawCube
         /// </summary>
         private void VertexDeclaration()
         {
-            // Axis from the bottom centre to the top centre. cost2 divides by the length of its
-            // X-Z part, so the axis must not point straight along Y. mNumber must be positive.
+            // Axis from the bottom centre to the top centre. An axis straight along Y has no X-Z
+            // part and takes the Z direction for the ring. mNumber must be positive.
             Vector3 v1 = Vector3.Subtract(topCircleCenterVector, underCircleCenterVector);
             vertices = new CustomVertex.PositionColored[2 * mNumber + 2];
             float cost1 = v1.Y / v1.Length();
             float sint1 = (float)Math.Sqrt(1 - cost1 * cost1);
-            float cost2 = v1.Z / (float)Math.Sqrt(v1.X * v1.X + v1.Z * v1.Z);
-            float sint2 = (float)Math.Sqrt(1 - cost2 * cost2);
+            float h = (float)Math.Sqrt(v1.X * v1.X + v1.Z * v1.Z);
+            float cost2 = h > 0 ? v1.Z / h : 1;
+            float sint2 = h > 0 ? v1.X / h : 0;
 
             // v2 has length radius for any axis, since |v2|² = r²(cost1²(sint2²+cost2²) + sint1²)
             // = r².
