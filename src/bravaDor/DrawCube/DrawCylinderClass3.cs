@@ -58,8 +58,8 @@ namespace bravaDor.DrawCube
         /// </summary>
         private void VertexDeclaration()
         {
-            // As in the other shapes, the axis needs a nonzero X-Z part, and mNumber and degree
-            // must be positive.
+            // As in the other shapes, an axis straight along Y takes the Z direction for the
+            // rings, and mNumber and degree must be positive.
             Vector3 v1 = Vector3.Subtract(topCircleCenterVector, underCircleCenterVector);
             // Vertex layout: 0..m-1 top side points, m..2m-1 bottom side points, then degree top
             // ring points, then degree bottom ring points. The two trailing slots are never filled
@@ -67,8 +67,9 @@ namespace bravaDor.DrawCube
             vertices = new CustomVertex.PositionColored[2 * mNumber + 2 * degree + 2];
             float cost1 = v1.Y / v1.Length();
             float sint1 = (float)Math.Sqrt(1 - cost1 * cost1);
-            float cost2 = v1.Z / (float)Math.Sqrt(v1.X * v1.X + v1.Z * v1.Z);
-            float sint2 = (float)Math.Sqrt(1 - cost2 * cost2);
+            float h = (float)Math.Sqrt(v1.X * v1.X + v1.Z * v1.Z);
+            float cost2 = h > 0 ? v1.Z / h : 1;
+            float sint2 = h > 0 ? v1.X / h : 0;
 
             Vector3 v2 = new Vector3();//v2为上顶面顶点矢量，将其绕v1轴旋转n等分
             v2.X = topRadius * cost1 * sint2;
