@@ -56,16 +56,17 @@ namespace bravaDor.DrawCube
         /// </summary>
         private void VertexDeclaration()
         {
-            // Axis from the base centre to the apex. It needs a nonzero X-Z part, and mNumber and
-            // degree must be positive.
+            // Axis from the base centre to the apex. One straight along Y takes the Z direction
+            // for the ring, and mNumber and degree must be positive.
             Vector3 v1 = Vector3.Subtract(topVector, underCircleCenterVector);
             // Vertex layout: 0..m-1 slant-line base points, m..m+degree-1 ring points, m+degree
             // apex.
             vertices = new CustomVertex.PositionColored[mNumber + degree + 1];
             float cost1 = v1.Y / v1.Length();
             float sint1 = (float)Math.Sqrt(1 - cost1 * cost1);
-            float cost2 = v1.Z / (float)Math.Sqrt(v1.X * v1.X + v1.Z * v1.Z);
-            float sint2 = (float)Math.Sqrt(1 - cost2 * cost2);
+            float h = (float)Math.Sqrt(v1.X * v1.X + v1.Z * v1.Z);
+            float cost2 = h > 0 ? v1.Z / h : 1;
+            float sint2 = h > 0 ? v1.X / h : 0;
 
             Vector3 v2 = new Vector3();
             v2.X = radius * cost1 * sint2;
