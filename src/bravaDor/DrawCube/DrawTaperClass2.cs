@@ -63,8 +63,9 @@ namespace bravaDor.DrawCube
             this.vertices = new CustomVertex.PositionColored[2 * (this.mNumber + 1) * (this.nNumber + 1)];
             float cost1 = v1.Y / v1.Length();
             float sint1 = (float)Math.Sqrt(1 - cost1 * cost1);
-            float cost2 = v1.Z / (float)Math.Sqrt(v1.X * v1.X + v1.Z * v1.Z);
-            float sint2 = (float)Math.Sqrt(1 - cost2 * cost2);
+            float h = (float)Math.Sqrt(v1.X * v1.X + v1.Z * v1.Z);
+            float cost2 = h > 0 ? v1.Z / h : 1;
+            float sint2 = h > 0 ? v1.X / h : 0;
 
             Vector3 v2 = new Vector3();
             v2.X = this.radius * cost1 * sint2;
