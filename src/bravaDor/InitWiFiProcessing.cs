@@ -158,6 +158,11 @@ namespace bravador
                     //connection lost
                     Util.WriteDebug(e.Message);
                     Util.WriteDebug(e.StackTrace);
+                    if (isWiFiReading)
+                    {
+                        isWiFiReading = false;
+                        generalInitWiFiEvent(Util.GeneralMessage.WIFI_TERMINAL_DISCONNECTED);
+                    }
                 }
             }
         }
