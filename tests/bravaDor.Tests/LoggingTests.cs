@@ -107,6 +107,21 @@ namespace bravaDor.Tests
             Assert.Equal(new[] { "Data loading failed" }, messages);
             Assert.Null(frame);
             Assert.Equal(5604, settings.LogAndViewSettings.DataLogSettings.ExtraPort);
+
+            // Start logging applies first: after an accepted apply, a refused one does not start.
+            bool started = false;
+            using (var form = new Ethernet_Logging_Control(settings, false, 0, 0))
+            {
+                form.logSaveStatusChanged += status => { };
+                form.LogAndViewSettingsChanged = (s, number) => true;
+                form.settingsChanged += isLogging => started = true;
+                form.Show();
+                Find<Button>(form, "btnApply").PerformClick();
+                Find<TextBox>(form, "tbExtraPort").Text = "70000";
+                messages = MessageBoxes.Answer(() => Find<Button>(form, "btnStartLogging").PerformClick());
+            }
+            Assert.Equal(new[] { "Data loading failed" }, messages);
+            Assert.False(started);
         }
 
         [Fact]

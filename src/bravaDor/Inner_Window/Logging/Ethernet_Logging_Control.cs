@@ -490,11 +490,12 @@ namespace bravaDor.Inner_Window.Logging
         {
             // Applies the form first so recording starts with what is on screen. Null sender and
             // args are passed, and the handler does not read them.
+            SendMark = false;
             btnApply_Click(null, null);
 
 
-            // SendMark is true after an accepted apply and false after a rejected one. An apply
-            // that throws leaves it unchanged.
+            // SendMark is true after an accepted apply and false after a rejected one. It is
+            // cleared first, so an apply that throws leaves it false.
             if (!SendMark)
                 return;
             //启动
