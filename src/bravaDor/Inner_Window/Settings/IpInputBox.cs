@@ -34,8 +34,6 @@ namespace bravaDor.Inner_Window.Settings
                 box.SetBounds(i * 38, 0, 30, 21);
                 box.Text = i < octets.Length ? octets[i] : "";
                 box.TextChanged += box.txt_TextChange;
-                // CryTextControl swallows Tab, so the box itself passes the focus on.
-                box.PreviewKeyDown += (s, e) => { if (e.KeyData == Keys.Tab && index < 3) boxes[index + 1].Focus(); };
                 box.KeyDown += (s, e) =>
                 {
                     if (e.KeyCode == Keys.Back && index > 0 && box.SelectionStart == 0 && box.SelectionLength == 0 && FallBack != null)

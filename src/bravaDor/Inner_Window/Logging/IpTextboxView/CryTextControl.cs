@@ -26,9 +26,10 @@ namespace bravaDor.Inner_Window.Logging.IpTextboxView
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            if (keyData == Keys.Tab)
+            // Tab moves focus to the next box, then is marked as handled; from the last box it is
+            // left to the form.
+            if (keyData == Keys.Tab && this.Parent != null && this.Parent.SelectNextControl(this, true, true, true, false))
             {
-                // Returning true marks Tab as handled, so the base class never processes it.
                 return true;
             }
             else
