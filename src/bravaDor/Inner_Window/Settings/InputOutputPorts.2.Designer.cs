@@ -2151,6 +2151,7 @@ namespace bravaDor.Inner_Window.Settings
             resources.GetString("cboCOM4BaudRate.Items5")});
             resources.ApplyResources(this.cboCOM4BaudRate, "cboCOM4BaudRate");
             this.cboCOM4BaudRate.Name = "cboCOM4BaudRate";
+            this.cboCOM4BaudRate.SelectedIndexChanged += new System.EventHandler(this.BaudRate_SelectedIndexChanged);
             // 
             // lblCOM4BaudRate
             // 
