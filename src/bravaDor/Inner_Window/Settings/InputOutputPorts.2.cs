@@ -253,7 +253,8 @@ namespace bravaDor.Inner_Window.Settings
                 }
 
                 // Any exception while reading the controls or applying the settings restores the
-                // original list. listParaSerial may still be left holding the partly built list.
+                // original list. listParaSerial is restored too, so it never keeps a partly built list.
+                listParaSerial = listTemp;
                 settingsData.ListParaSerial = listTemp;
             }
         }
