@@ -377,6 +377,11 @@ namespace bravador
                     //connection lost
                     Util.WriteDebug(e.Message);
                     Util.WriteDebug(e.StackTrace);
+                    if (isBankReading)
+                    {
+                        isBankReading = false;
+                        generalProgramEvent(Util.GeneralMessage.BANK_DISCONNECTED);
+                    }
                 }
             }
         }
@@ -511,6 +516,11 @@ namespace bravador
                     //connection lost
                     Util.WriteDebug(e.Message);
                     Util.WriteDebug(e.StackTrace);
+                    if (isWiFiReading)
+                    {
+                        isWiFiReading = false;
+                        generalProgramEvent(Util.GeneralMessage.WIFI_TERMINAL_DISCONNECTED);
+                    }
                 }
             }
         }
