@@ -801,12 +801,12 @@ namespace bravaDor
                     DataSize dataSize0e = (DataSize)(BitConverter.ToInt32(data, start + 4) / 1048576 / 64);
                     settingsData.LogAndViewSettings.DataLogSettings.USBDataSizeSetting = dataSize0e;
 
-                    int len0 = 0;
-                    for (int i = start + 8; i < 18; i++)
+                    int len0 = 18;
+                    for (int i = start + 8; i < start + 26; i++)
                     {
                         if (data[i] == 0)
                         {
-                            len0 = i - 8;
+                            len0 = i - start - 8;
                             break;
                         }
                     }
@@ -818,7 +818,7 @@ namespace bravaDor
                     // The save path is read as text in the system's default code page, and its
                     // first letter is forced to upper case.
                     string strPath0 = System.Text.Encoding.Default.GetString(bPath0, 0, bPath0.Length);//string path
-                    settingsData.LogAndViewSettings.DataLogSettings.USBSavePath = strPath0.Substring(0, 1).ToUpper() + strPath0.Substring(1);
+                    settingsData.LogAndViewSettings.DataLogSettings.USBSavePath = strPath0.Length > 0 ? strPath0.Substring(0, 1).ToUpper() + strPath0.Substring(1) : strPath0;
 
                     // The rates at start+26, start+28 and start+47 are 16-bit little-endian values
                     // in Hz. An unlisted value falls back to HZ1.

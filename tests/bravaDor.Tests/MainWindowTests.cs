@@ -103,6 +103,7 @@ namespace bravaDor.Tests
             Assert.Equal(new[] { "Read Configuration Successful!" }, messages);
             AllSettings read = Field<AllSettings>(window.Form, "settingsData");
             Assert.Equal("127.0.0.2", read.InternetSettings.IP);
+            Assert.Equal("Posdata_survey", read.LogAndViewSettings.DataLogSettings.USBSavePath);
         }
 
         [Fact]
