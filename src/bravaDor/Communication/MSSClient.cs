@@ -95,6 +95,7 @@ namespace bravaDor.Communication
                     }
                     catch (Exception ex)
                     {
+                        SafeClose();
                     }
                 }, null);
             }
