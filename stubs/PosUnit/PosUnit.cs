@@ -234,9 +234,10 @@ namespace PosUnit
                 held[9] = Make(9, w => { });
                 held[10] = Make(10, w => { foreach (float f in new[] { 0.05f, 0.05f, 2f, 0.5f }) w.Write(f); });
                 held[11] = Make(11, w => { w.Write(ip); w.Write(new byte[] { 0, 0, 0, 255 }); });
-                held[12] = Make(12, w =>    // single file "posdata_survey", 1 Hz, all twelve data, UDP broadcast 5604
+                held[12] = Make(12, w =>    // 64 MB files "posdata_survey", 1 Hz, all twelve data, UDP broadcast 5604
                 {
-                    w.Seek(8, SeekOrigin.Begin);
+                    w.Seek(4, SeekOrigin.Begin);
+                    w.Write(64 * 1024 * 1024);
                     w.Write(Encoding.ASCII.GetBytes("posdata_survey"));
                     w.Seek(26, SeekOrigin.Begin);
                     w.Write((ushort)1); w.Write((ushort)1);         // Ethernet and file rates at 26, 28
