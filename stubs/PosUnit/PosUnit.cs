@@ -1,7 +1,7 @@
 // PosUnit: a plain stand-in for the POS unit (inertial + GNSS positioning system) that bravaDor
 // monitors and sets up over the network. No such unit is on these machines, so this program plays
 // its part, written from the protocol that bravaDor's own code reads and writes (DataAnalysis.cs,
-// bravaDorForm.2.cs/.3.cs, SettingsTcpClient.cs, NtripServer.cs, AllSettings.cs, DataLogLoadToBit.cs):
+// bravaDorForm.RecordsAndLinks.cs/.StatusAndReplies.cs, SettingsTcpClient.cs, NtripServer.cs, AllSettings.cs, DataLogLoadToBit.cs):
 // - UDP to <programIp>:5601, one record a datagram: 102, 104, 111 at 5 Hz, 99 and 0x9010 at 1 Hz;
 //   "$GRP", id, length-8, time block, body, checksum word at length-4 (all u16 words sum to 0), "$#".
 // - TCP <unitIp>:5603: frames 0x23 len type payload sum 0x2A. Types 1..12 are kept, reads
@@ -23,7 +23,7 @@ namespace PosUnit
 {
     public class Unit
     {
-        // Length of the reply to each read 0x80|k (bravaDorForm.3.cs); the write of type 10 is 21.
+        // Length of the reply to each read 0x80|k (bravaDorForm.StatusAndReplies.cs); the write of type 10 is 21.
         static readonly int[] ReplyLength = { 0, 85, 29, 19, 43, 65, 77, 9, 15, 29, 25, 13, 70 };
         // A logging frame (type 12) carries the section its byte 38 names, plus the size at 4-7.
         static readonly Dictionary<int, int[]> LogSections = new Dictionary<int, int[]>
