@@ -564,7 +564,7 @@ namespace bravaDor
                 {
                     // The TCP receiver uses fixed port 5602 and is created once. The 500 ms wait
                     // lets the connection attempt settle before Connecting is checked.
-                    tcpReceive = new TCPClientClass(IPAddress.Parse(CurrIP), (int)5602);
+                    tcpReceive = new TCPClientClass(IPAddress.Parse(CurrIP), 5602);
                     tcpReceive.whenGetNew += new WhenGetNew(addNewMessage);
                 }
                 tcpReceive.ReceiveData();
