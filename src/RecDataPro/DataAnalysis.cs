@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Text;
 
 namespace RecDataPro
@@ -77,9 +78,9 @@ namespace RecDataPro
             {
                 for (int i = 0; i < byteCount.Length; i++)
                 {
-                    // The comparison is strict, so a record filling the whole buffer is never cut
-                    // here. That case is taken earlier in AnalysHeadAndTail.
-                    if (length > byteCount[i])
+                    // A record filling the whole buffer is cut here too: the scan below recurses
+                    // into this method, not into AnalysHeadAndTail.
+                    if (length >= byteCount[i])
                     {
                         if (inputBuffer[byteCount[i] - 2] == '$' && inputBuffer[byteCount[i] - 1] == '#' && checkSum(inputBuffer, byteCount[i]))
                         {
@@ -233,8 +234,8 @@ namespace RecDataPro
         /// <summary>
         /// Input has neither marker at its ends. It finds the first inner "$GRP" (headLocation) and
         /// the first "$#" (tailLocation), scanning from index 1. A pending prefix is completed up
-        /// to tailLocation, a full inner record is cut out, or a trailing partial record is kept as
-        /// pending.
+        /// to tailLocation, a full inner record is cut out, a trailing partial record is kept as
+        /// pending, or input with no marker is added to the pending bytes.
         /// </summary>
         private static bool BothUnnormal(byte[] inputBuffer, ref List<byte[]> listProcessedData, ref byte[] outputBufer)
         {
@@ -273,17 +274,16 @@ namespace RecDataPro
 
                 }
 
-                if (length2 > 4 && tailLocation > headLocation) //outputBufer
+                if (length2 > 4 && tailLocation > 0 && (headLocation == 0 || tailLocation < headLocation)) //outputBufer
                 {
                     for (int j = 0; j < length2; j++)
                     {
                         if (outputBufer[j] == '$' && outputBufer[j + 1] == 'G' && outputBufer[j + 2] == 'R' && outputBufer[j + 3] == 'P')
                         {
                             int remainLength = length2 - j;
-                            // The joined length uses tailLocation, not tailLocation + 2, so the
-                            // "$#" bytes are not included in the join. The recursion below then
-                            // starts at the "$#" itself.
-                            int addLength = remainLength + tailLocation;
+                            // The join takes the input up to and including the "$#". The
+                            // recursion below starts at the "$#" itself.
+                            int addLength = remainLength + tailLocation + 2;
                             for (int i = 0; i < byteCount.Length; i++)
                             {
                                 if (addLength == byteCount[i])
@@ -352,6 +352,16 @@ namespace RecDataPro
                     {
                         outputBufer[i - headLocation] = inputBuffer[i];
                     }
+                    return true;
+                }
+                else if (headLocation == 0 && tailLocation == 0 && length2 > 4 && length2 + length < byteCount.Max())
+                {
+                    // A chunk from inside a long record has no marker: it is added to the
+                    // pending bytes while they can still be completed to a record.
+                    byte[] addByte = new byte[length2 + length];
+                    outputBufer.CopyTo(addByte, 0);
+                    inputBuffer.CopyTo(addByte, length2);
+                    outputBufer = addByte;
                     return true;
                 }
                 outputBufer = new byte[1];

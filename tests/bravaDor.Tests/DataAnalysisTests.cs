@@ -88,7 +88,7 @@ namespace bravaDor.Tests
         }
 
         [Fact]
-        public void JoinsARecordSplitOverTwoChunks()
+        public void JoinsRecordsSplitOverChunks()
         {
             byte[] sensor = Sensor();
             var records = new List<byte[]>();
@@ -97,6 +97,22 @@ namespace bravaDor.Tests
             Assert.Empty(records);
             DataAnalysis.AnalysHeadAndTail(sensor.Skip(50).ToArray(), ref records, ref pending);
             Assert.Equal(sensor, Assert.Single(records));
+
+            // A long record over three chunks, the middle one without any marker.
+            byte[] version = Version(1);
+            records.Clear();
+            pending = new byte[1];
+            foreach (var chunk in new[] { version.Take(100), version.Skip(100).Take(200), version.Skip(300) })
+                DataAnalysis.AnalysHeadAndTail(chunk.ToArray(), ref records, ref pending);
+            Assert.Equal(version, Assert.Single(records));
+
+            // A chunk that ends one record and starts the next.
+            byte[] stream = sensor.Concat(version).Concat(sensor).ToArray();
+            records.Clear();
+            pending = new byte[1];
+            foreach (var chunk in new[] { stream.Take(50), stream.Skip(50).Take(150), stream.Skip(200) })
+                DataAnalysis.AnalysHeadAndTail(chunk.ToArray(), ref records, ref pending);
+            Assert.Equal(new[] { 136, 136, 420 }, records.Select(r => r.Length).OrderBy(n => n));
         }
 
         [Fact]
@@ -108,6 +124,10 @@ namespace bravaDor.Tests
             byte[] pending = new byte[1];
             DataAnalysis.AnalysHeadAndTail(bad.Concat(Version(1)).Concat(Version(2)).ToArray(), ref records, ref pending);
             Assert.Equal(new[] { 420, 420 }, records.Select(r => r.Length));
+            // The good record after the bad one ends the chunk.
+            records.Clear();
+            DataAnalysis.AnalysHeadAndTail(bad.Concat(Version(1)).ToArray(), ref records, ref pending);
+            Assert.Equal(new[] { 420 }, records.Select(r => r.Length));
 
             var sensor = new SensorData();
             Assert.False(DataAnalysis.sensorData(bad, ref sensor));
