@@ -586,9 +586,9 @@ namespace bravaDor
         public bool addNewMessage(byte[] data)
         {
             if (!listFlag)
-                listReceiveData.Add(data);
+                lock (listReceiveData) listReceiveData.Add(data);
             else
-                listReceiveData2.Add(data);
+                lock (listReceiveData2) listReceiveData2.Add(data);
             return true;
         }
         /// <summary>

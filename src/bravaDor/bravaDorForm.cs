@@ -261,10 +261,10 @@ namespace bravaDor
                         lock (listReceiveData)
                         {
                             SaveTCPRevData(ref listReceiveData);
+                            // Cleared under the lock the receiver adds under, so no chunk is
+                            // cleared unsaved.
+                            listReceiveData.Clear();
                         }
-                        // Clear runs after the lock is released, so a chunk the receiver adds
-                        // between the save and the clear is lost without being written.
-                        listReceiveData.Clear();
                     }
                     else
                     {
@@ -276,8 +276,8 @@ namespace bravaDor
                         lock (listReceiveData2)
                         {
                             SaveTCPRevData(ref listReceiveData2);
+                            listReceiveData2.Clear();
                         }
-                        listReceiveData2.Clear();
                     }
 
                 }
