@@ -128,6 +128,17 @@ namespace bravaDor.Tests
             Assert.True(WaitFor(() => File.ReadAllText(Path.Combine(dir, "str2str.trace")).Contains("strwrite: n=" + gga.Length + "\n")), "GGA at the caster");
             Assert.True(WaitFor(() => Find<Label>(tool, "lblGGAData").Text == "RTK: 12    H-DOP: 0.8"), "GGA shown");
 
+            // The caster goes away, and the user disconnects while the tool waits 5 s to reconnect.
+            caster.Kill();
+            caster.WaitForExit();
+            caster = null;
+            Assert.True(WaitFor(() => Find<Label>(tool, "lblStatus").Text == "NTRIP Client is Disconnected"), "caster gone");
+            connect.PerformClick();
+            var log = Find<RichTextBox>(tool, "rtbxMsg");
+            Func<int> attempts = () => log.Lines.Count(l => l.Contains("attempting to connect"));
+            int before = attempts();
+            Assert.False(WaitFor(() => attempts() > before, 7000), "no reconnect after Disconnect");
+
             unit.Close();
         }
 

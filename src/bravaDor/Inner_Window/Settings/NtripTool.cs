@@ -727,13 +727,14 @@ namespace bravaDor.Inner_Window.Settings
         private void ServerClose(NtripServer server)
         {
             // Runs on the server's callback thread. While a connection is wanted, it blocks that
-            // thread for 5 s and then opens a new server with the same handlers. Otherwise it
-            // hides the progress bar.
+            // thread for 5 s and then, if it is still wanted, opens a new server with the same
+            // handlers. Otherwise it hides the progress bar.
             isHaveGPS = false;
             if (isConnect)
             {
                 //断开连接定时重新连接
                 System.Threading.Thread.Sleep(5000);
+                if (!isConnect) return;
                 ntripServer = new NtripServer(targetAddress, targetPort)
                 {
                     HandleRecMsg = ServerRecMsg,
@@ -1095,12 +1096,13 @@ namespace bravaDor.Inner_Window.Settings
                 srcFlag = false; isShow = true;
                 sendCount = 0;
                 HandleMainNtripShow?.Invoke(-1, -1, "-1");
-                // Reconnects after 5 s only while a connection is wanted. The sleep blocks the
-                // thread that delivered the close.
+                // Reconnects after 5 s only while a connection is wanted, before and after the
+                // sleep, which blocks the thread that delivered the close.
                 if (isConnect)
                 {
                     //断开连接定时重新连接
                     System.Threading.Thread.Sleep(5000);
+                    if (!isConnect) return;
                     ntripClient = new NtripClient(netAddress, netPort)
                     {
                         HandleClientStarted = ClientStarted,
@@ -1132,6 +1134,7 @@ namespace bravaDor.Inner_Window.Settings
                 {
                     //断开连接定时重新连接
                     System.Threading.Thread.Sleep(5000);
+                    if (!isConnect) return;
                     ntripClient = new NtripClient(netAddress, netPort)
                     {
                         HandleClientStarted = ClientStarted,
