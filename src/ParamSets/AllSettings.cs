@@ -85,9 +85,7 @@ namespace ParamSets
         /// <returns></returns>
         public object Clone()
         {
-            // Deep copy of the language, serial list and six sub-settings; GAMS, GNSS receiver,
-            // accuracy, network, both internet fields and logging are left null in the copy, so
-            // callers must not read them from a clone.
+            // Deep copy of the language, the serial list and every sub-setting.
             AllSettings asNew = new AllSettings();
             asNew.LanguageChoice = this.LanguageChoice;
             asNew.ListParaSerial = new List<ParaSerial>();
@@ -101,6 +99,12 @@ namespace ParamSets
             asNew.SensorSettings = this.SensorSettings.Clone() as ParaSensorMounting;
             asNew.TimeAndAutoStartSettings = this.TimeAndAutoStartSettings.Clone() as ParaTimeTags;
             asNew.PPSSettings = this.PPSSettings.Clone() as ParaPPS;
+            asNew.GAMSSettings = this.GAMSSettings.Clone() as ParaGAMS;
+            asNew.GNSSReceiverSettings = this.GNSSReceiverSettings.Clone() as ParaGNSSReceiver;
+            asNew.UserAccuracySettings = this.UserAccuracySettings.Clone() as ParaUserAccuracy;
+            asNew.InternetSettings = this.InternetSettings.Clone() as ParaInternet;
+            asNew.InternetSettingsOld = this.InternetSettingsOld.Clone() as ParaInternet;
+            asNew.LogAndViewSettings = this.LogAndViewSettings.Clone() as LogAndView;
             return asNew;
         }
     }

@@ -415,7 +415,8 @@ namespace ParamSets
                    sw.WriteLine("[GAMSInstallationSettings]");
                    sw.WriteLine("0\t0\t0\t0\t0\t0");
                    sw.WriteLine("[UserAccuracySettings]");
-                   sw.WriteLine("0.05\t0.05\t2\t0.5");
+                   // Written in the current culture, as the reader parses it.
+                   sw.WriteLine(0.05f + "\t" + 0.05f + "\t" + 2 + "\t" + 0.5f);
                    sw.WriteLine("[InternetSettings]");
                    sw.WriteLine("192.168.56.101" + "\t255.255.255.0");
                    sw.WriteLine("[LogAndView]");
@@ -486,7 +487,7 @@ namespace ParamSets
            ps.Input = InputStyle.None;
 
            for (int i = 0; i < 5; i++)
-               result.Add(ps);
+               result.Add(ps.Clone() as ParaSerial);
            return result;
        }
        /// <summary>

@@ -1,6 +1,8 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using Microsoft.DirectX;
 using ParamSets;
 using Xunit;
@@ -46,6 +48,44 @@ namespace bravaDor.Tests
             {
                 File.Delete(path);
             }
+        }
+
+        [Fact]
+        public void TheResetFileReadsBackUnderACommaDecimalCulture()
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            string path = Path.GetTempFileName();
+            try
+            {
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+                AllSettings reset = new AllSettings();
+                Assert.True(SettingsSave.ResetConfigureFile(path, ref reset));
+                AllSettings read = null;
+                Assert.True(SettingsSave.ReadConfiguration(path, ref read));
+                Assert.Equal(0.05f, read.UserAccuracySettings.AttitudeAccuracy);
+                Assert.Equal(0.5f, read.UserAccuracySettings.VelocityAccuracy);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void DefaultPortsAndACopyOfTheSettingsChangeApart()
+        {
+            AllSettings s = Dialogs.Defaults();
+            s.ListParaSerial[0].Output = OutputStyle.Binary;
+            Assert.Equal(OutputStyle.None, s.ListParaSerial[1].Output);
+
+            AllSettings copy = s.Clone() as AllSettings;
+            copy.UserAccuracySettings.HeadingAccuracy = 1.5f;
+            copy.LogAndViewSettings.DataLogSettings.USBSavePath = "copy";
+            Assert.Equal(s.GNSSReceiverSettings.PrimaryBasicPortPara.BaudRate, copy.GNSSReceiverSettings.PrimaryBasicPortPara.BaudRate);
+            Assert.Equal(s.InternetSettings.IP, copy.InternetSettings.IP);
+            Assert.Equal(0.05f, s.UserAccuracySettings.HeadingAccuracy);
+            Assert.NotEqual("copy", s.LogAndViewSettings.DataLogSettings.USBSavePath);
         }
 
         [Fact]
