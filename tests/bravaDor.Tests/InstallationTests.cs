@@ -109,7 +109,8 @@ namespace bravaDor.Tests
 
         /// <summary>
         /// The values in the dialog's boxes reach the view's scene when View opens it and again
-        /// when a box is edited with the view open; closing the dialog closes the view.
+        /// when a box is edited with the view open; the view's hull boxes take a size under a
+        /// metre and refuse zero; closing the dialog closes the view.
         /// </summary>
         [Fact]
         public void TheDialogsValuesReachTheViewsScene()
@@ -142,6 +143,13 @@ namespace bravaDor.Tests
                 Find<Button>(wizard, "buttonDeSelectAll").PerformClick();
                 view.Render();
                 Assert.DoesNotContain(view.device.DrawCalls, c => c.PrimitiveCount > 0);
+
+                // A width under a metre and then 3 m; a height of 0 is refused and changes nothing.
+                HScrollBar y = Find<HScrollBar>(wizard, "hScrollBarDistY"), z = Find<HScrollBar>(wizard, "hScrollBarDistZ");
+                Assert.Empty(MessageBoxes.Answer(() => { Find<TextBox>(wizard, "textBoxBoatWidth").Text = "0.5"; Find<TextBox>(wizard, "textBoxBoatWidth").Text = "3"; }));
+                Assert.Equal(new[] { 30, 15 }, new[] { y.Maximum, y.Value });
+                Assert.Equal(new[] { "Input height cannot be nonnegative!" }, MessageBoxes.Answer(() => Find<TextBox>(wizard, "textBoxBoatHeight").Text = "0"));
+                Assert.Equal(50, z.Maximum);
             }
             finally
             {

@@ -213,8 +213,8 @@ namespace bravaDor.Inner_Window.Settings
                 // Single.Parse rejects under the current culture throws and is reported in the
                 // catch block.
                 if (textBoxBoatLength.Text.Length == 0) return;
-                boatLength = Single.Parse(textBoxBoatLength.Text);
-                if (boatLength <= 0)
+                float value = Single.Parse(textBoxBoatLength.Text);
+                if (value <= 0)
                 {
                     if (Thread.CurrentThread.CurrentUICulture.ToString() == "zh-CN")
                     {
@@ -226,7 +226,9 @@ namespace bravaDor.Inner_Window.Settings
                         CryMsgBox box = new CryMsgBox("Input length cannot be nonnegative!", "Error", 1);
                         box.ShowDialog();
                     }
+                    return;
                 }
+                boatLength = value;
                 viewControl.SetBoat(boatLength, boatWidth, boatHeight);
                 //调整滚动条
                 float temp = hScrollBarDistX.Value;
@@ -234,8 +236,9 @@ namespace bravaDor.Inner_Window.Settings
                 hScrollBarDistX.Maximum = (int)boatLength * accuracy;
                 // Keep the point at the same fraction of the hull length. For example, Value 150
                 // of 200 with a new length of 30 m gives 300 * 0.75 = 225. Both operands are
-                // floats, so the ratio is not cut to zero by integer division.
-                hScrollBarDistX.Value = (int)(hScrollBarDistX.Maximum * (temp / temp2));
+                // floats, so the ratio is not cut to zero by integer division. A bar of maximum 0
+                // (under one metre) had its point in the middle.
+                hScrollBarDistX.Value = (int)(hScrollBarDistX.Maximum * (temp2 == 0 ? 0.5f : temp / temp2));
                 ShowScrollBarDist();
                 viewControl.SetDist(X, -Z, -Y);
             }
@@ -259,8 +262,8 @@ namespace bravaDor.Inner_Window.Settings
             try
             {
                 if (textBoxBoatWidth.Text.Length == 0) return;
-                boatWidth = Single.Parse(textBoxBoatWidth.Text);
-                if (boatWidth <= 0)
+                float value = Single.Parse(textBoxBoatWidth.Text);
+                if (value <= 0)
                 {
                     if (Thread.CurrentThread.CurrentUICulture.ToString() == "zh-CN")
                     {
@@ -272,13 +275,15 @@ namespace bravaDor.Inner_Window.Settings
                         CryMsgBox box = new CryMsgBox("Input width cannot be nonnegative!", "Error", 1);
                         box.ShowDialog();
                     }
+                    return;
                 }
+                boatWidth = value;
                 viewControl.SetBoat(boatLength, boatWidth, boatHeight);
                 //调整滚动条
                 float temp = hScrollBarDistY.Value;
                 float temp2 = hScrollBarDistY.Maximum;
                 hScrollBarDistY.Maximum = (int)boatWidth * accuracy;
-                hScrollBarDistY.Value = (int)(hScrollBarDistY.Maximum * temp / temp2);
+                hScrollBarDistY.Value = (int)(hScrollBarDistY.Maximum * (temp2 == 0 ? 0.5f : temp / temp2));
                 ShowScrollBarDist();
                 viewControl.SetDist(X, -Z, -Y);
             }
@@ -302,8 +307,8 @@ namespace bravaDor.Inner_Window.Settings
             try
             {
                 if (textBoxBoatHeight.Text.Length == 0) return;
-                boatHeight = Single.Parse(textBoxBoatHeight.Text);
-                if (boatHeight <= 0)
+                float value = Single.Parse(textBoxBoatHeight.Text);
+                if (value <= 0)
                 {
                     if (Thread.CurrentThread.CurrentUICulture.ToString() == "zh-CN")
                     {
@@ -315,13 +320,15 @@ namespace bravaDor.Inner_Window.Settings
                         CryMsgBox box = new CryMsgBox("Input height cannot be nonnegative!", "Error", 1);
                         box.ShowDialog();
                     }
+                    return;
                 }
+                boatHeight = value;
                 viewControl.SetBoat(boatLength, boatWidth, boatHeight);
                 //调整滚动条
                 float temp = hScrollBarDistZ.Value;
                 float temp2 = hScrollBarDistZ.Maximum;
                 hScrollBarDistZ.Maximum = (int)boatHeight * accuracy;
-                hScrollBarDistZ.Value = (int)(hScrollBarDistZ.Maximum * temp / temp2);
+                hScrollBarDistZ.Value = (int)(hScrollBarDistZ.Maximum * (temp2 == 0 ? 0.5f : temp / temp2));
                 ShowScrollBarDist();
                 viewControl.SetDist(X, -Z, -Y);
             }
